@@ -81,6 +81,10 @@ namespace Esperanto_OC
             {
                 Text = Text.Replace("X", "x");
             }
+            else if (source == Asystem)
+            {
+                Text = Text.Replace("يْ", destination[21]);
+            }
             if (destination == Ysystem)
             {
                 Text += " ";
