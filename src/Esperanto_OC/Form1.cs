@@ -32,16 +32,16 @@ namespace Esperanto_OC
 
             Asystem.Add("چ"); Asystem.Add("ج"); Asystem.Add("ح"); Asystem.Add("ژ"); Asystem.Add("ش"); Asystem.Add("وْ"); Asystem.Add("چ"); Asystem.Add("ج"); Asystem.Add("ح"); Asystem.Add("ژ"); Asystem.Add("ش"); Asystem.Add("وْ"); Asystem.Add("ا"); Asystem.Add("ب"); Asystem.Add("ص"); Asystem.Add("د"); Asystem.Add("ێ"); Asystem.Add("ف"); Asystem.Add("گ"); Asystem.Add("ه"); Asystem.Add("ي"); Asystem.Add("يْ"); Asystem.Add("ك"); Asystem.Add("ل"); Asystem.Add("م"); Asystem.Add("ن"); Asystem.Add("ۆ"); Asystem.Add("پ"); Asystem.Add("ر"); Asystem.Add("س"); Asystem.Add("ت"); Asystem.Add("و"); Asystem.Add("ڤ"); Asystem.Add("ز"); Asystem.Add("ا"); Asystem.Add("ب"); Asystem.Add("ص"); Asystem.Add("د"); Asystem.Add("ێ"); Asystem.Add("ف"); Asystem.Add("گ"); Asystem.Add("ه"); Asystem.Add("ي"); Asystem.Add("يْ"); Asystem.Add("ك"); Asystem.Add("ل"); Asystem.Add("م"); Asystem.Add("ن"); Asystem.Add("ۆ"); Asystem.Add("پ"); Asystem.Add("ر"); Asystem.Add("س"); Asystem.Add("ت"); Asystem.Add("و"); Asystem.Add("ڤ"); Asystem.Add("ز");
 
-            List<string> comboBox = new List<string>();
-            comboBox.Add("Esperanta Alfabeto - Latina Skribsistemo");
-            comboBox.Add("Esperanta Alfabeto - Xa Sistemo");
-            comboBox.Add("Eсперанта Алфабето - Цирила Скрибсистемо");
-            comboBox.Add("העבּרעא סקריִבּוֹ");
-            comboBox.Add("ارابا سكريبۆ");
-            foreach(string cb in comboBox)
+            List<string> systemNames = new List<string>();
+            systemNames.Add("Esperanta Alfabeto - Latina Skribsistemo");
+            systemNames.Add("Esperanta Alfabeto - Xa Sistemo");
+            systemNames.Add("Eсперанта Алфабето - Цирила Скрибсистемо");
+            systemNames.Add("העבּרעא סקריִבּוֹ");
+            systemNames.Add("ارابا سكريبۆ");
+            foreach(string name in systemNames)
             {
-                comboBox1.Items.Add(cb);
-                comboBox2.Items.Add(cb);
+                comboBox1.Items.Add(name);
+                comboBox2.Items.Add(name);
             }
             
         }
@@ -89,12 +89,12 @@ namespace Esperanto_OC
             {
                 Text += " ";
             }
-            int i1 = 0;
+            int index = 0;
             //замена на другую систему из списка
-            foreach (string ss in source)
+            foreach (string letter in source)
             {
-                Text = Text.Replace(ss, destination[i1]);
-                i1++;
+                Text = Text.Replace(letter, destination[index]);
+                index++;
             };
             if (destination == Ysystem)
             {
@@ -129,9 +129,8 @@ namespace Esperanto_OC
         }
         private void u2d_Click(object sender, EventArgs e)
         {
-            string Text1 = richTextBox1.Text;
             List<string> source = new List<string>();
-            List<string> destination = new List<string>();
+            List<string> destination;
             switch (comboBox1.SelectedIndex)
             {
                 case 0: source = Lsystem; break;
@@ -150,13 +149,12 @@ namespace Esperanto_OC
                 case 4: destination = Asystem; break;
                 default: MessageBox.Show("No destination WS selected!"); return;
             }
-            richTextBox2.Text = convert(Text1, source, destination);
+            richTextBox2.Text = convert(richTextBox1.Text, source, destination);
         }
         private void d2u_Click(object sender, EventArgs e)
         {
-            string Text1 = richTextBox2.Text;
             List<string> source = new List<string>();
-            List<string> destination = new List<string>();
+            List<string> destination;
             switch (comboBox2.SelectedIndex)
             {
                 case 0: source = Lsystem; break;
@@ -175,7 +173,7 @@ namespace Esperanto_OC
                 case 4: destination = Asystem; break;
                 default: MessageBox.Show("No destination WS selected!"); return;
             }
-            richTextBox1.Text = convert(Text1, source, destination);
+            richTextBox1.Text = convert(richTextBox2.Text, source, destination);
         }
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
